@@ -1,5 +1,4 @@
 #:project src/Permission_MVC.csproj
-using System.Linq;
 using Permission_MVC.Models;
 
 var admin = new Permission { PermissionID = 1, PermissionTitle = "Admin" };
@@ -12,5 +11,5 @@ foreach (var p in all)
 foreach (var link in ann.Users_Permissions)
 {
     var parent = all.FirstOrDefault(p => p.PermissionID == link.Permission.ParentID);
-    System.Console.WriteLine($"{ann.UserName}: {link.Permission.PermissionTitle} (parent: {parent?.PermissionTitle ?? "none"})");
+    Console.WriteLine($"{ann.UserName}: {link.Permission.PermissionTitle} (parent: {parent?.PermissionTitle ?? "none"})");
 }
